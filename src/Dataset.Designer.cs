@@ -609,6 +609,239 @@ namespace FENROVO {
                 return this.tableleave;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "DataSet";
+            this.tableop = new opDataTable();
+            base.Tables.Add(this.tableop);
+            this.tablecbxList = new cbxListDataTable();
+            base.Tables.Add(this.tablecbxList);
+            this.tablesort = new sortDataTable();
+            base.Tables.Add(this.tablesort);
+            this.tableleave = new leaveDataTable();
+            base.Tables.Add(this.tableleave);
+            this.tableshift = new shiftDataTable();
+            base.Tables.Add(this.tableshift);
+            this.tableimportCert = new importCertDataTable();
+            base.Tables.Add(this.tableimportCert);
+            this.tableimportLeave = new importLeaveDataTable();
+            base.Tables.Add(this.tableimportLeave);
+            this.tableopImportFile = new opImportFileDataTable();
+            base.Tables.Add(this.tableopImportFile);
+            this.tablecbx = new cbxDataTable();
+            base.Tables.Add(this.tablecbx);
+            this.tableids = new idsDataTable();
+            base.Tables.Add(this.tableids);
+            this.tableschedule = new scheduleDataTable();
+            base.Tables.Add(this.tableschedule);
+            this.tableemailexternal = new emailexternalDataTable();
+            base.Tables.Add(this.tableemailexternal);
+            this.tableemaillist = new emaillistDataTable();
+            base.Tables.Add(this.tableemaillist);
+            this.tableemaillistmembers = new emaillistmembersDataTable();
+            base.Tables.Add(this.tableemaillistmembers);
+            this.tableopEmail = new opEmailDataTable();
+            base.Tables.Add(this.tableopEmail);
+            this.tablealert = new alertDataTable();
+            base.Tables.Add(this.tablealert);
+            this.tablealertemail = new alertemailDataTable();
+            base.Tables.Add(this.tablealertemail);
+            this.tablenameList = new nameListDataTable();
+            base.Tables.Add(this.tablenameList);
+            this.tablealertlog = new alertlogDataTable();
+            base.Tables.Add(this.tablealertlog);
+            this.tableschReport = new schReportDataTable();
+            base.Tables.Add(this.tableschReport);
+            this.tablecbxName = new cbxNameDataTable();
+            base.Tables.Add(this.tablecbxName);
+            this.tablelogAcTc = new logAcTcDataTable();
+            base.Tables.Add(this.tablelogAcTc);
+            this.tablelogLeave = new logLeaveDataTable();
+            base.Tables.Add(this.tablelogLeave);
+            this.tablelogCert = new logCertDataTable();
+            base.Tables.Add(this.tablelogCert);
+            this.tablelogTC = new logTCDataTable();
+            base.Tables.Add(this.tablelogTC);
+            this.tableadmin = new adminDataTable();
+            base.Tables.Add(this.tableadmin);
+            this.tableexpcols = new expcolsDataTable();
+            base.Tables.Add(this.tableexpcols);
+            this.tableexportColOrder = new exportColOrderDataTable();
+            base.Tables.Add(this.tableexportColOrder);
+            this.tablehours = new hoursDataTable();
+            base.Tables.Add(this.tablehours);
+            this.tabledeptlist = new deptlistDataTable();
+            base.Tables.Add(this.tabledeptlist);
+            this.tableshiftlist = new shiftlistDataTable();
+            base.Tables.Add(this.tableshiftlist);
+            this.tableg1list = new g1listDataTable();
+            base.Tables.Add(this.tableg1list);
+            this.tableg2list = new g2listDataTable();
+            base.Tables.Add(this.tableg2list);
+            this.tablesmartLogs = new smartLogsDataTable();
+            base.Tables.Add(this.tablesmartLogs);
+            this.tablecolList = new colListDataTable();
+            base.Tables.Add(this.tablecolList);
+            this.tableopEdit = new opEditDataTable();
+            base.Tables.Add(this.tableopEdit);
+            this.tablenameValList = new nameValListDataTable();
+            base.Tables.Add(this.tablenameValList);
+            this.tableopChangeHist = new opChangeHistDataTable();
+            base.Tables.Add(this.tableopChangeHist);
+            this.tablesmartlogselect = new smartlogselectDataTable();
+            base.Tables.Add(this.tablesmartlogselect);
+            this.tabletxESD = new txESDDataTable();
+            base.Tables.Add(this.tabletxESD);
+            this.tabletxAcTc = new txAcTcDataTable();
+            base.Tables.Add(this.tabletxAcTc);
+            this.tableopIDUpload = new opIDUploadDataTable();
+            base.Tables.Add(this.tableopIDUpload);
+            this.tableopDownload = new opDownloadDataTable();
+            base.Tables.Add(this.tableopDownload);
+            this.tablecbxDateTime = new cbxDateTimeDataTable();
+            base.Tables.Add(this.tablecbxDateTime);
+            this.tabledtSysLog = new dtSysLogDataTable();
+            base.Tables.Add(this.tabledtSysLog);
+            this.tableipSearch = new ipSearchDataTable();
+            base.Tables.Add(this.tableipSearch);
+            this.tablemacSearch = new macSearchDataTable();
+            base.Tables.Add(this.tablemacSearch);
+            this.tableesdStatus = new esdStatusDataTable();
+            base.Tables.Add(this.tableesdStatus);
+            this.tableopStatus = new opStatusDataTable();
+            base.Tables.Add(this.tableopStatus);
+            this.tableunknownid = new unknownidDataTable();
+            base.Tables.Add(this.tableunknownid);
+            this.tablesmartlogMonitor = new smartlogMonitorDataTable();
+            base.Tables.Add(this.tablesmartlogMonitor);
+            this.tablelogOpPassFailPct = new logOpPassFailPctDataTable();
+            base.Tables.Add(this.tablelogOpPassFailPct);
+            this.tablelogPassFailOverall = new logPassFailOverallDataTable();
+            base.Tables.Add(this.tablelogPassFailOverall);
+            this.tablelogSLPassFailPct = new logSLPassFailPctDataTable();
+            base.Tables.Add(this.tablelogSLPassFailPct);
+            this.tableopDelete = new opDeleteDataTable();
+            base.Tables.Add(this.tableopDelete);
+            this.tableattendance = new attendanceDataTable();
+            base.Tables.Add(this.tableattendance);
+            this.tableattendancepf = new attendancepfDataTable();
+            base.Tables.Add(this.tableattendancepf);
+            this.tablelogOpCompliance = new logOpComplianceDataTable();
+            base.Tables.Add(this.tablelogOpCompliance);
+            this.tabletxIDs = new txIDsDataTable();
+            base.Tables.Add(this.tabletxIDs);
+            this.tabletxtotals = new txtotalsDataTable();
+            base.Tables.Add(this.tabletxtotals);
+            this.tableopChangeHistory = new opChangeHistoryDataTable();
+            base.Tables.Add(this.tableopChangeHistory);
+            this.tablesysLog = new sysLogDataTable();
+            base.Tables.Add(this.tablesysLog);
+            this.tableexportImportMonitor = new exportImportMonitorDataTable();
+            base.Tables.Add(this.tableexportImportMonitor);
+            this.tablelogESD = new logESDDataTable();
+            base.Tables.Add(this.tablelogESD);
+            this.tableopID2s = new opID2sDataTable();
+            base.Tables.Add(this.tableopID2s);
+            this.tableselect = new selectDataTable();
+            base.Tables.Add(this.tableselect);
+            this.tableopESDStatus = new opESDStatusDataTable();
+            base.Tables.Add(this.tableopESDStatus);
+            this.tablecreateSQL = new createSQLDataTable();
+            base.Tables.Add(this.tablecreateSQL);
+            this.tableprefval = new prefvalDataTable();
+            base.Tables.Add(this.tableprefval);
+            this.tablecbxPrefVal = new cbxPrefValDataTable();
+            base.Tables.Add(this.tablecbxPrefVal);
+            this.tablet5Reg = new t5RegDataTable();
+            base.Tables.Add(this.tablet5Reg);
+            this.tablet5Alert = new t5AlertDataTable();
+            base.Tables.Add(this.tablet5Alert);
+            this.tablet5Sel = new t5SelDataTable();
+            base.Tables.Add(this.tablet5Sel);
+            this.tableexpColOrder = new expColOrderDataTable();
+            base.Tables.Add(this.tableexpColOrder);
+            this.tabledsnIDPWs = new dsnIDPWsDataTable();
+            base.Tables.Add(this.tabledsnIDPWs);
+            this.tableexportImportStatus = new exportImportStatusDataTable();
+            base.Tables.Add(this.tableexportImportStatus);
+            this.tableschProc = new schProcDataTable();
+            base.Tables.Add(this.tableschProc);
+            this.tabledeptmgr = new deptmgrDataTable();
+            base.Tables.Add(this.tabledeptmgr);
+            this.tablesmartLogSettingsCompare = new smartLogSettingsCompareDataTable();
+            base.Tables.Add(this.tablesmartLogSettingsCompare);
+            this.tableslIDs = new slIDsDataTable();
+            base.Tables.Add(this.tableslIDs);
+            this.tablesysInfo = new sysInfoDataTable();
+            base.Tables.Add(this.tablesysInfo);
+            this.tablesysInfoProc = new sysInfoProcDataTable();
+            base.Tables.Add(this.tablesysInfoProc);
+            this.tableopIDs = new opIDsDataTable();
+            base.Tables.Add(this.tableopIDs);
+            this.tablecbxPrefCodeStatus = new cbxPrefCodeStatusDataTable();
+            base.Tables.Add(this.tablecbxPrefCodeStatus);
+            this.tableopImortDB = new opImortDBDataTable();
+            base.Tables.Add(this.tableopImortDB);
+            this.tableuserIDs = new userIDsDataTable();
+            base.Tables.Add(this.tableuserIDs);
+            this.tabletcImportDB = new tcImportDBDataTable();
+            base.Tables.Add(this.tabletcImportDB);
+            this.tablecbxIdId2 = new cbxIdId2DataTable();
+            base.Tables.Add(this.tablecbxIdId2);
+            this.tableNetAdminStatus = new NetAdminStatusDataTable();
+            base.Tables.Add(this.tableNetAdminStatus);
+            this.tableproch = new prochDataTable();
+            base.Tables.Add(this.tableproch);
+            this.tableproc = new procDataTable();
+            base.Tables.Add(this.tableproc);
+            this.tabledbUpdate = new dbUpdateDataTable();
+            base.Tables.Add(this.tabledbUpdate);
+            this.tableappRollbacks = new appRollbacksDataTable();
+            base.Tables.Add(this.tableappRollbacks);
+            this.tablecolval = new colvalDataTable();
+            base.Tables.Add(this.tablecolval);
+            this.tableslsVals = new slsValsDataTable();
+            base.Tables.Add(this.tableslsVals);
+            this.tableopsChangeHistory = new opsChangeHistoryDataTable();
+            base.Tables.Add(this.tableopsChangeHistory);
+            this.tablesmartLogSelect = new smartLogSelectDataTable();
+            base.Tables.Add(this.tablesmartLogSelect);
+            this.tablenameIDList = new nameIDListDataTable();
+            base.Tables.Add(this.tablenameIDList);
+            this.tabledtFactorySetup = new dtFactorySetupDataTable();
+            base.Tables.Add(this.tabledtFactorySetup);
+            this.tablet5esdlog = new t5esdlogDataTable();
+            base.Tables.Add(this.tablet5esdlog);
+            this.tablecbxDBUpdate = new cbxDBUpdateDataTable();
+            base.Tables.Add(this.tablecbxDBUpdate);
+            this.tablewinprocesses = new winprocessesDataTable();
+            base.Tables.Add(this.tablewinprocesses);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSet ds = new DataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            // smartLogsDataTable.GetTypedTableSchema adds the DataSet's schema to xs where xs does not hold it yet.
+            smartLogsDataTable.GetTypedTableSchema(xs);
+            return type;
+        }
     }
 }
 

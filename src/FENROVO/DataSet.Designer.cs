@@ -5,10 +5,260 @@ namespace FENROVO {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DataSet : global::System.Data.DataSet {
+        
+        public delegate void smartLogsRowChangeEventHandler(object sender, smartLogsRowChangeEvent e);
+        
+        public delegate void scheduleRowChangeEventHandler(object sender, scheduleRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
         public partial class smartLogsDataTable : global::System.Data.TypedTableBase<smartLogsRow> {
+            
+            private global::System.Data.DataColumn columncbx;
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnena;
+            
+            private global::System.Data.DataColumn columnmode;
+            
+            private global::System.Data.DataColumn columnmodel;
+            
+            private global::System.Data.DataColumn columnloc;
+            
+            private global::System.Data.DataColumn columnip;
+            
+            private global::System.Data.DataColumn columnmac;
+            
+            private global::System.Data.DataColumn columnmacloc;
+            
+            private global::System.Data.DataColumn columnsn;
+            
+            private global::System.Data.DataColumn columnver;
+            
+            private global::System.Data.DataColumn columnaccode;
+            
+            private global::System.Data.DataColumn columnacesdpass;
+            
+            private global::System.Data.DataColumn columnacesdtest;
+            
+            private global::System.Data.DataColumn columnadminbarcode;
+            
+            private global::System.Data.DataColumn columnadmincode;
+            
+            private global::System.Data.DataColumn columnadmintimeout;
+            
+            private global::System.Data.DataColumn columncalexp;
+            
+            private global::System.Data.DataColumn columndiaglogbarcode;
+            
+            private global::System.Data.DataColumn columndiaglogcom;
+            
+            private global::System.Data.DataColumn columndiaglognet;
+            
+            private global::System.Data.DataColumn columnnetservices;
+            
+            private global::System.Data.DataColumn columndpena;
+            
+            private global::System.Data.DataColumn columndprh;
+            
+            private global::System.Data.DataColumn columndptemp;
+            
+            private global::System.Data.DataColumn columnesdoverride;
+            
+            private global::System.Data.DataColumn columnfootplate;
+            
+            private global::System.Data.DataColumn columnfootplatever;
+            
+            private global::System.Data.DataColumn columnhoursena;
+            
+            private global::System.Data.DataColumn columnhours;
+            
+            private global::System.Data.DataColumn columnhumiditylast;
+            
+            private global::System.Data.DataColumn columnidlength;
+            
+            private global::System.Data.DataColumn columnidstart;
+            
+            private global::System.Data.DataColumn columnidlengthstart;
+            
+            private global::System.Data.DataColumn columnimagescanset;
+            
+            private global::System.Data.DataColumn columnimagescanfile;
+            
+            private global::System.Data.DataColumn columnimagescantype;
+            
+            private global::System.Data.DataColumn columnlanguage;
+            
+            private global::System.Data.DataColumn columnlfh;
+            
+            private global::System.Data.DataColumn columnlfl;
+            
+            private global::System.Data.DataColumn columnlwh;
+            
+            private global::System.Data.DataColumn columnlwl;
+            
+            private global::System.Data.DataColumn columnloginid;
+            
+            private global::System.Data.DataColumn columnloginid2;
+            
+            private global::System.Data.DataColumn columnloginunknown;
+            
+            private global::System.Data.DataColumn columnnologinpassrelayactivate;
+            
+            private global::System.Data.DataColumn columnnologintest;
+            
+            private global::System.Data.DataColumn columnntp;
+            
+            private global::System.Data.DataColumn columnntpServer;
+            
+            private global::System.Data.DataColumn columnopacena;
+            
+            private global::System.Data.DataColumn columnopacdept;
+            
+            private global::System.Data.DataColumn columnopacg1;
+            
+            private global::System.Data.DataColumn columnopacg2;
+            
+            private global::System.Data.DataColumn columnopacshift;
+            
+            private global::System.Data.DataColumn columnopcertreq;
+            
+            private global::System.Data.DataColumn columnpinena;
+            
+            private global::System.Data.DataColumn columnpindays;
+            
+            private global::System.Data.DataColumn columnpinretries;
+            
+            private global::System.Data.DataColumn columnrelay;
+            
+            private global::System.Data.DataColumn columnreload;
+            
+            private global::System.Data.DataColumn columnrbarcode;
+            
+            private global::System.Data.DataColumn columnrestarttod;
+            
+            private global::System.Data.DataColumn columnrhid;
+            
+            private global::System.Data.DataColumn columnrkeypad;
+            
+            private global::System.Data.DataColumn columnrserial;
+            
+            private global::System.Data.DataColumn columnshowanalog;
+            
+            private global::System.Data.DataColumn columnshowloc;
+            
+            private global::System.Data.DataColumn columntccode;
+            
+            private global::System.Data.DataColumn columntcesd;
+            
+            private global::System.Data.DataColumn columntcin;
+            
+            private global::System.Data.DataColumn columntcout;
+            
+            private global::System.Data.DataColumn columntempscale;
+            
+            private global::System.Data.DataColumn columntemplast;
+            
+            private global::System.Data.DataColumn columntimeformat;
+            
+            private global::System.Data.DataColumn columntimeoffset;
+            
+            private global::System.Data.DataColumn columntimerled;
+            
+            private global::System.Data.DataColumn columntimertest;
+            
+            private global::System.Data.DataColumn columntouchdisable;
+            
+            private global::System.Data.DataColumn columnunknowniddisplay;
+            
+            private global::System.Data.DataColumn columnunknownidtest;
+            
+            private global::System.Data.DataColumn columnvolume;
+            
+            private smartLogsRowChangeEventHandler smartLogsRowChangingHandler;
+            
+            private smartLogsRowChangeEventHandler smartLogsRowChangedHandler;
+            
+            private smartLogsRowChangeEventHandler smartLogsRowDeletingHandler;
+            
+            private smartLogsRowChangeEventHandler smartLogsRowDeletedHandler;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public smartLogsDataTable() {
+                this.TableName = "smartLogs";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal smartLogsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected smartLogsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event smartLogsRowChangeEventHandler smartLogsRowChanging {
+                add {
+                    this.smartLogsRowChangingHandler += value;
+                }
+                remove {
+                    this.smartLogsRowChangingHandler -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event smartLogsRowChangeEventHandler smartLogsRowChanged {
+                add {
+                    this.smartLogsRowChangedHandler += value;
+                }
+                remove {
+                    this.smartLogsRowChangedHandler -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event smartLogsRowChangeEventHandler smartLogsRowDeleting {
+                add {
+                    this.smartLogsRowDeletingHandler += value;
+                }
+                remove {
+                    this.smartLogsRowDeletingHandler -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event smartLogsRowChangeEventHandler smartLogsRowDeleted {
+                add {
+                    this.smartLogsRowDeletedHandler += value;
+                }
+                remove {
+                    this.smartLogsRowDeletedHandler -= value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
@@ -565,6 +815,177 @@ namespace FENROVO {
                     return this.columnfilterg2s;
                 }
             }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event scheduleRowChangeEventHandler scheduleRowChanging {
+                add {
+                    this.rowChangingHandler += value;
+                }
+                remove {
+                    this.rowChangingHandler -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event scheduleRowChangeEventHandler scheduleRowChanged {
+                add {
+                    this.rowChangedHandler += value;
+                }
+                remove {
+                    this.rowChangedHandler -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event scheduleRowChangeEventHandler scheduleRowDeleting {
+                add {
+                    this.rowDeletingHandler += value;
+                }
+                remove {
+                    this.rowDeletingHandler -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event scheduleRowChangeEventHandler scheduleRowDeleted {
+                add {
+                    this.rowDeletedHandler += value;
+                }
+                remove {
+                    this.rowDeletedHandler -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columncbx = base.Columns["cbx"];
+                this.columnena = base.Columns["ena"];
+                this.columndtlastproc = base.Columns["dtlastproc"];
+                this.columnid = base.Columns["id"];
+                this.columntyp = base.Columns["typ"];
+                this.columntod = base.Columns["tod"];
+                this.columndow = base.Columns["dow"];
+                this.columndowstr = base.Columns["dowstr"];
+                this.columnvals = base.Columns["vals"];
+                this.columnelists = base.Columns["elists"];
+                this.columnfilterdepts = base.Columns["filterdepts"];
+                this.columnfiltershifts = base.Columns["filtershifts"];
+                this.columnfilterg1s = base.Columns["filterg1s"];
+                this.columnfilterg2s = base.Columns["filterg2s"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columncbx = new global::System.Data.DataColumn("cbx", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncbx);
+                this.columnena = new global::System.Data.DataColumn("ena", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnena);
+                this.columndtlastproc = new global::System.Data.DataColumn("dtlastproc", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndtlastproc);
+                this.columnid = new global::System.Data.DataColumn("id", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columntyp = new global::System.Data.DataColumn("typ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntyp);
+                this.columntod = new global::System.Data.DataColumn("tod", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntod);
+                this.columndow = new global::System.Data.DataColumn("dow", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndow);
+                this.columndowstr = new global::System.Data.DataColumn("dowstr", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndowstr);
+                this.columnvals = new global::System.Data.DataColumn("vals", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvals);
+                this.columnelists = new global::System.Data.DataColumn("elists", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnelists);
+                this.columnfilterdepts = new global::System.Data.DataColumn("filterdepts", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfilterdepts);
+                this.columnfiltershifts = new global::System.Data.DataColumn("filtershifts", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfiltershifts);
+                this.columnfilterg1s = new global::System.Data.DataColumn("filterg1s", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfilterg1s);
+                this.columnfilterg2s = new global::System.Data.DataColumn("filterg2s", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfilterg2s);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new scheduleRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(scheduleRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new scheduleRowChangeEvent(((scheduleRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new scheduleRowChangeEvent(((scheduleRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new scheduleRowChangeEvent(((scheduleRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new scheduleRowChangeEvent(((scheduleRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DataSet ds = new DataSet();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "scheduleDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                // the DataSet's schema, which holds this table, goes into xs where xs does not hold it yet.
+                global::FENROVO.DataSet.GetTypedDataSetSchema(xs);
+                return type;
+            }
 
             private scheduleRowChangeEventHandler rowChangingHandler;
 
@@ -573,6 +994,2068 @@ namespace FENROVO {
             private scheduleRowChangeEventHandler rowDeletingHandler;
 
             private scheduleRowChangeEventHandler rowDeletedHandler;
+        }
+        
+        [global::System.Serializable()]
+        public partial class opDataTable : global::System.Data.DataTable {
+            
+            public opDataTable() {
+                this.TableName = "op";
+            }
+            
+            internal opDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class cbxListDataTable : global::System.Data.DataTable {
+            
+            public cbxListDataTable() {
+                this.TableName = "cbxList";
+            }
+            
+            internal cbxListDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected cbxListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class sortDataTable : global::System.Data.DataTable {
+            
+            public sortDataTable() {
+                this.TableName = "sort";
+            }
+            
+            internal sortDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected sortDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class leaveDataTable : global::System.Data.DataTable {
+            
+            public leaveDataTable() {
+                this.TableName = "leave";
+            }
+            
+            internal leaveDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected leaveDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class shiftDataTable : global::System.Data.DataTable {
+            
+            public shiftDataTable() {
+                this.TableName = "shift";
+            }
+            
+            internal shiftDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected shiftDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class importCertDataTable : global::System.Data.DataTable {
+            
+            public importCertDataTable() {
+                this.TableName = "importCert";
+            }
+            
+            internal importCertDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected importCertDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class importLeaveDataTable : global::System.Data.DataTable {
+            
+            public importLeaveDataTable() {
+                this.TableName = "importLeave";
+            }
+            
+            internal importLeaveDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected importLeaveDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opImportFileDataTable : global::System.Data.DataTable {
+            
+            public opImportFileDataTable() {
+                this.TableName = "opImportFile";
+            }
+            
+            internal opImportFileDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opImportFileDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class cbxDataTable : global::System.Data.DataTable {
+            
+            public cbxDataTable() {
+                this.TableName = "cbx";
+            }
+            
+            internal cbxDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected cbxDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class idsDataTable : global::System.Data.DataTable {
+            
+            public idsDataTable() {
+                this.TableName = "ids";
+            }
+            
+            internal idsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected idsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class emailexternalDataTable : global::System.Data.DataTable {
+            
+            public emailexternalDataTable() {
+                this.TableName = "emailexternal";
+            }
+            
+            internal emailexternalDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected emailexternalDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class emaillistDataTable : global::System.Data.DataTable {
+            
+            public emaillistDataTable() {
+                this.TableName = "emaillist";
+            }
+            
+            internal emaillistDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected emaillistDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class emaillistmembersDataTable : global::System.Data.DataTable {
+            
+            public emaillistmembersDataTable() {
+                this.TableName = "emaillistmembers";
+            }
+            
+            internal emaillistmembersDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected emaillistmembersDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opEmailDataTable : global::System.Data.DataTable {
+            
+            public opEmailDataTable() {
+                this.TableName = "opEmail";
+            }
+            
+            internal opEmailDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opEmailDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class alertDataTable : global::System.Data.DataTable {
+            
+            public alertDataTable() {
+                this.TableName = "alert";
+            }
+            
+            internal alertDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected alertDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class alertemailDataTable : global::System.Data.DataTable {
+            
+            public alertemailDataTable() {
+                this.TableName = "alertemail";
+            }
+            
+            internal alertemailDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected alertemailDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class nameListDataTable : global::System.Data.DataTable {
+            
+            public nameListDataTable() {
+                this.TableName = "nameList";
+            }
+            
+            internal nameListDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected nameListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class alertlogDataTable : global::System.Data.DataTable {
+            
+            public alertlogDataTable() {
+                this.TableName = "alertlog";
+            }
+            
+            internal alertlogDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected alertlogDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class schReportDataTable : global::System.Data.DataTable {
+            
+            public schReportDataTable() {
+                this.TableName = "schReport";
+            }
+            
+            internal schReportDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected schReportDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class cbxNameDataTable : global::System.Data.DataTable {
+            
+            public cbxNameDataTable() {
+                this.TableName = "cbxName";
+            }
+            
+            internal cbxNameDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected cbxNameDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class logAcTcDataTable : global::System.Data.DataTable {
+            
+            public logAcTcDataTable() {
+                this.TableName = "logAcTc";
+            }
+            
+            internal logAcTcDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected logAcTcDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class logLeaveDataTable : global::System.Data.DataTable {
+            
+            public logLeaveDataTable() {
+                this.TableName = "logLeave";
+            }
+            
+            internal logLeaveDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected logLeaveDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class logCertDataTable : global::System.Data.DataTable {
+            
+            public logCertDataTable() {
+                this.TableName = "logCert";
+            }
+            
+            internal logCertDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected logCertDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class logTCDataTable : global::System.Data.DataTable {
+            
+            public logTCDataTable() {
+                this.TableName = "logTC";
+            }
+            
+            internal logTCDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected logTCDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class adminDataTable : global::System.Data.DataTable {
+            
+            public adminDataTable() {
+                this.TableName = "admin";
+            }
+            
+            internal adminDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected adminDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class expcolsDataTable : global::System.Data.DataTable {
+            
+            public expcolsDataTable() {
+                this.TableName = "expcols";
+            }
+            
+            internal expcolsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected expcolsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class exportColOrderDataTable : global::System.Data.DataTable {
+            
+            public exportColOrderDataTable() {
+                this.TableName = "exportColOrder";
+            }
+            
+            internal exportColOrderDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected exportColOrderDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class hoursDataTable : global::System.Data.DataTable {
+            
+            public hoursDataTable() {
+                this.TableName = "hours";
+            }
+            
+            internal hoursDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected hoursDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class deptlistDataTable : global::System.Data.DataTable {
+            
+            public deptlistDataTable() {
+                this.TableName = "deptlist";
+            }
+            
+            internal deptlistDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected deptlistDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class shiftlistDataTable : global::System.Data.DataTable {
+            
+            public shiftlistDataTable() {
+                this.TableName = "shiftlist";
+            }
+            
+            internal shiftlistDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected shiftlistDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class g1listDataTable : global::System.Data.DataTable {
+            
+            public g1listDataTable() {
+                this.TableName = "g1list";
+            }
+            
+            internal g1listDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected g1listDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class g2listDataTable : global::System.Data.DataTable {
+            
+            public g2listDataTable() {
+                this.TableName = "g2list";
+            }
+            
+            internal g2listDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected g2listDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class colListDataTable : global::System.Data.DataTable {
+            
+            public colListDataTable() {
+                this.TableName = "colList";
+            }
+            
+            internal colListDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected colListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opEditDataTable : global::System.Data.DataTable {
+            
+            public opEditDataTable() {
+                this.TableName = "opEdit";
+            }
+            
+            internal opEditDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opEditDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class nameValListDataTable : global::System.Data.DataTable {
+            
+            public nameValListDataTable() {
+                this.TableName = "nameValList";
+            }
+            
+            internal nameValListDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected nameValListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opChangeHistDataTable : global::System.Data.DataTable {
+            
+            public opChangeHistDataTable() {
+                this.TableName = "opChangeHist";
+            }
+            
+            internal opChangeHistDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opChangeHistDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class smartlogselectDataTable : global::System.Data.DataTable {
+            
+            public smartlogselectDataTable() {
+                this.TableName = "smartlogselect";
+            }
+            
+            internal smartlogselectDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected smartlogselectDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class txESDDataTable : global::System.Data.DataTable {
+            
+            public txESDDataTable() {
+                this.TableName = "txESD";
+            }
+            
+            internal txESDDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected txESDDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class txAcTcDataTable : global::System.Data.DataTable {
+            
+            public txAcTcDataTable() {
+                this.TableName = "txAcTc";
+            }
+            
+            internal txAcTcDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected txAcTcDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opIDUploadDataTable : global::System.Data.DataTable {
+            
+            public opIDUploadDataTable() {
+                this.TableName = "opIDUpload";
+            }
+            
+            internal opIDUploadDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opIDUploadDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opDownloadDataTable : global::System.Data.DataTable {
+            
+            public opDownloadDataTable() {
+                this.TableName = "opDownload";
+            }
+            
+            internal opDownloadDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opDownloadDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class cbxDateTimeDataTable : global::System.Data.DataTable {
+            
+            public cbxDateTimeDataTable() {
+                this.TableName = "cbxDateTime";
+            }
+            
+            internal cbxDateTimeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected cbxDateTimeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class dtSysLogDataTable : global::System.Data.DataTable {
+            
+            public dtSysLogDataTable() {
+                this.TableName = "dtSysLog";
+            }
+            
+            internal dtSysLogDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected dtSysLogDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class ipSearchDataTable : global::System.Data.DataTable {
+            
+            public ipSearchDataTable() {
+                this.TableName = "ipSearch";
+            }
+            
+            internal ipSearchDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected ipSearchDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class macSearchDataTable : global::System.Data.DataTable {
+            
+            public macSearchDataTable() {
+                this.TableName = "macSearch";
+            }
+            
+            internal macSearchDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected macSearchDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class esdStatusDataTable : global::System.Data.DataTable {
+            
+            public esdStatusDataTable() {
+                this.TableName = "esdStatus";
+            }
+            
+            internal esdStatusDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected esdStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opStatusDataTable : global::System.Data.DataTable {
+            
+            public opStatusDataTable() {
+                this.TableName = "opStatus";
+            }
+            
+            internal opStatusDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class unknownidDataTable : global::System.Data.DataTable {
+            
+            public unknownidDataTable() {
+                this.TableName = "unknownid";
+            }
+            
+            internal unknownidDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected unknownidDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class smartlogMonitorDataTable : global::System.Data.DataTable {
+            
+            public smartlogMonitorDataTable() {
+                this.TableName = "smartlogMonitor";
+            }
+            
+            internal smartlogMonitorDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected smartlogMonitorDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class logOpPassFailPctDataTable : global::System.Data.DataTable {
+            
+            public logOpPassFailPctDataTable() {
+                this.TableName = "logOpPassFailPct";
+            }
+            
+            internal logOpPassFailPctDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected logOpPassFailPctDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class logPassFailOverallDataTable : global::System.Data.DataTable {
+            
+            public logPassFailOverallDataTable() {
+                this.TableName = "logPassFailOverall";
+            }
+            
+            internal logPassFailOverallDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected logPassFailOverallDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class logSLPassFailPctDataTable : global::System.Data.DataTable {
+            
+            public logSLPassFailPctDataTable() {
+                this.TableName = "logSLPassFailPct";
+            }
+            
+            internal logSLPassFailPctDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected logSLPassFailPctDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opDeleteDataTable : global::System.Data.DataTable {
+            
+            public opDeleteDataTable() {
+                this.TableName = "opDelete";
+            }
+            
+            internal opDeleteDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opDeleteDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class attendanceDataTable : global::System.Data.DataTable {
+            
+            public attendanceDataTable() {
+                this.TableName = "attendance";
+            }
+            
+            internal attendanceDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected attendanceDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class attendancepfDataTable : global::System.Data.DataTable {
+            
+            public attendancepfDataTable() {
+                this.TableName = "attendancepf";
+            }
+            
+            internal attendancepfDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected attendancepfDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class logOpComplianceDataTable : global::System.Data.DataTable {
+            
+            public logOpComplianceDataTable() {
+                this.TableName = "logOpCompliance";
+            }
+            
+            internal logOpComplianceDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected logOpComplianceDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class txIDsDataTable : global::System.Data.DataTable {
+            
+            public txIDsDataTable() {
+                this.TableName = "txIDs";
+            }
+            
+            internal txIDsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected txIDsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class txtotalsDataTable : global::System.Data.DataTable {
+            
+            public txtotalsDataTable() {
+                this.TableName = "txtotals";
+            }
+            
+            internal txtotalsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected txtotalsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opChangeHistoryDataTable : global::System.Data.DataTable {
+            
+            public opChangeHistoryDataTable() {
+                this.TableName = "opChangeHistory";
+            }
+            
+            internal opChangeHistoryDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opChangeHistoryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class sysLogDataTable : global::System.Data.DataTable {
+            
+            public sysLogDataTable() {
+                this.TableName = "sysLog";
+            }
+            
+            internal sysLogDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected sysLogDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class exportImportMonitorDataTable : global::System.Data.DataTable {
+            
+            public exportImportMonitorDataTable() {
+                this.TableName = "exportImportMonitor";
+            }
+            
+            internal exportImportMonitorDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected exportImportMonitorDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class logESDDataTable : global::System.Data.DataTable {
+            
+            public logESDDataTable() {
+                this.TableName = "logESD";
+            }
+            
+            internal logESDDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected logESDDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opID2sDataTable : global::System.Data.DataTable {
+            
+            public opID2sDataTable() {
+                this.TableName = "opID2s";
+            }
+            
+            internal opID2sDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opID2sDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class selectDataTable : global::System.Data.DataTable {
+            
+            public selectDataTable() {
+                this.TableName = "select";
+            }
+            
+            internal selectDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected selectDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opESDStatusDataTable : global::System.Data.DataTable {
+            
+            public opESDStatusDataTable() {
+                this.TableName = "opESDStatus";
+            }
+            
+            internal opESDStatusDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opESDStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class createSQLDataTable : global::System.Data.DataTable {
+            
+            public createSQLDataTable() {
+                this.TableName = "createSQL";
+            }
+            
+            internal createSQLDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected createSQLDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class prefvalDataTable : global::System.Data.DataTable {
+            
+            public prefvalDataTable() {
+                this.TableName = "prefval";
+            }
+            
+            internal prefvalDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected prefvalDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class cbxPrefValDataTable : global::System.Data.DataTable {
+            
+            public cbxPrefValDataTable() {
+                this.TableName = "cbxPrefVal";
+            }
+            
+            internal cbxPrefValDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected cbxPrefValDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class t5RegDataTable : global::System.Data.DataTable {
+            
+            public t5RegDataTable() {
+                this.TableName = "t5Reg";
+            }
+            
+            internal t5RegDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected t5RegDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class t5AlertDataTable : global::System.Data.DataTable {
+            
+            public t5AlertDataTable() {
+                this.TableName = "t5Alert";
+            }
+            
+            internal t5AlertDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected t5AlertDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class t5SelDataTable : global::System.Data.DataTable {
+            
+            public t5SelDataTable() {
+                this.TableName = "t5Sel";
+            }
+            
+            internal t5SelDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected t5SelDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class expColOrderDataTable : global::System.Data.DataTable {
+            
+            public expColOrderDataTable() {
+                this.TableName = "expColOrder";
+            }
+            
+            internal expColOrderDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected expColOrderDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class dsnIDPWsDataTable : global::System.Data.DataTable {
+            
+            public dsnIDPWsDataTable() {
+                this.TableName = "dsnIDPWs";
+            }
+            
+            internal dsnIDPWsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected dsnIDPWsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class exportImportStatusDataTable : global::System.Data.DataTable {
+            
+            public exportImportStatusDataTable() {
+                this.TableName = "exportImportStatus";
+            }
+            
+            internal exportImportStatusDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected exportImportStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class schProcDataTable : global::System.Data.DataTable {
+            
+            public schProcDataTable() {
+                this.TableName = "schProc";
+            }
+            
+            internal schProcDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected schProcDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class deptmgrDataTable : global::System.Data.DataTable {
+            
+            public deptmgrDataTable() {
+                this.TableName = "deptmgr";
+            }
+            
+            internal deptmgrDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected deptmgrDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class smartLogSettingsCompareDataTable : global::System.Data.DataTable {
+            
+            public smartLogSettingsCompareDataTable() {
+                this.TableName = "smartLogSettingsCompare";
+            }
+            
+            internal smartLogSettingsCompareDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected smartLogSettingsCompareDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class slIDsDataTable : global::System.Data.DataTable {
+            
+            public slIDsDataTable() {
+                this.TableName = "slIDs";
+            }
+            
+            internal slIDsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected slIDsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class sysInfoDataTable : global::System.Data.DataTable {
+            
+            public sysInfoDataTable() {
+                this.TableName = "sysInfo";
+            }
+            
+            internal sysInfoDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected sysInfoDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class sysInfoProcDataTable : global::System.Data.DataTable {
+            
+            public sysInfoProcDataTable() {
+                this.TableName = "sysInfoProc";
+            }
+            
+            internal sysInfoProcDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected sysInfoProcDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opIDsDataTable : global::System.Data.DataTable {
+            
+            public opIDsDataTable() {
+                this.TableName = "opIDs";
+            }
+            
+            internal opIDsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opIDsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class cbxPrefCodeStatusDataTable : global::System.Data.DataTable {
+            
+            public cbxPrefCodeStatusDataTable() {
+                this.TableName = "cbxPrefCodeStatus";
+            }
+            
+            internal cbxPrefCodeStatusDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected cbxPrefCodeStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opImortDBDataTable : global::System.Data.DataTable {
+            
+            public opImortDBDataTable() {
+                this.TableName = "opImortDB";
+            }
+            
+            internal opImortDBDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opImortDBDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class userIDsDataTable : global::System.Data.DataTable {
+            
+            public userIDsDataTable() {
+                this.TableName = "userIDs";
+            }
+            
+            internal userIDsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected userIDsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class tcImportDBDataTable : global::System.Data.DataTable {
+            
+            public tcImportDBDataTable() {
+                this.TableName = "tcImportDB";
+            }
+            
+            internal tcImportDBDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected tcImportDBDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class cbxIdId2DataTable : global::System.Data.DataTable {
+            
+            public cbxIdId2DataTable() {
+                this.TableName = "cbxIdId2";
+            }
+            
+            internal cbxIdId2DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected cbxIdId2DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class NetAdminStatusDataTable : global::System.Data.DataTable {
+            
+            public NetAdminStatusDataTable() {
+                this.TableName = "NetAdminStatus";
+            }
+            
+            internal NetAdminStatusDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected NetAdminStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class prochDataTable : global::System.Data.DataTable {
+            
+            public prochDataTable() {
+                this.TableName = "proch";
+            }
+            
+            internal prochDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected prochDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class procDataTable : global::System.Data.DataTable {
+            
+            public procDataTable() {
+                this.TableName = "proc";
+            }
+            
+            internal procDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected procDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class dbUpdateDataTable : global::System.Data.DataTable {
+            
+            public dbUpdateDataTable() {
+                this.TableName = "dbUpdate";
+            }
+            
+            internal dbUpdateDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected dbUpdateDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class appRollbacksDataTable : global::System.Data.DataTable {
+            
+            public appRollbacksDataTable() {
+                this.TableName = "appRollbacks";
+            }
+            
+            internal appRollbacksDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected appRollbacksDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class colvalDataTable : global::System.Data.DataTable {
+            
+            public colvalDataTable() {
+                this.TableName = "colval";
+            }
+            
+            internal colvalDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected colvalDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class slsValsDataTable : global::System.Data.DataTable {
+            
+            public slsValsDataTable() {
+                this.TableName = "slsVals";
+            }
+            
+            internal slsValsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected slsValsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class opsChangeHistoryDataTable : global::System.Data.DataTable {
+            
+            public opsChangeHistoryDataTable() {
+                this.TableName = "opsChangeHistory";
+            }
+            
+            internal opsChangeHistoryDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected opsChangeHistoryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class smartLogSelectDataTable : global::System.Data.DataTable {
+            
+            public smartLogSelectDataTable() {
+                this.TableName = "smartLogSelect";
+            }
+            
+            internal smartLogSelectDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected smartLogSelectDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class nameIDListDataTable : global::System.Data.DataTable {
+            
+            public nameIDListDataTable() {
+                this.TableName = "nameIDList";
+            }
+            
+            internal nameIDListDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected nameIDListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class dtFactorySetupDataTable : global::System.Data.DataTable {
+            
+            public dtFactorySetupDataTable() {
+                this.TableName = "dtFactorySetup";
+            }
+            
+            internal dtFactorySetupDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected dtFactorySetupDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class t5esdlogDataTable : global::System.Data.DataTable {
+            
+            public t5esdlogDataTable() {
+                this.TableName = "t5esdlog";
+            }
+            
+            internal t5esdlogDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected t5esdlogDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class cbxDBUpdateDataTable : global::System.Data.DataTable {
+            
+            public cbxDBUpdateDataTable() {
+                this.TableName = "cbxDBUpdate";
+            }
+            
+            internal cbxDBUpdateDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected cbxDBUpdateDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        [global::System.Serializable()]
+        public partial class winprocessesDataTable : global::System.Data.DataTable {
+            
+            public winprocessesDataTable() {
+                this.TableName = "winprocesses";
+            }
+            
+            internal winprocessesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+            }
+            
+            protected winprocessesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            internal void InitVars() {
+            }
+        }
+        
+        public partial class smartLogsRow : global::System.Data.DataRow {
+            
+            internal smartLogsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        public partial class scheduleRow : global::System.Data.DataRow {
+            
+            internal scheduleRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        public class smartLogsRowChangeEvent : global::System.EventArgs {
+            
+            private smartLogsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            public smartLogsRowChangeEvent(smartLogsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            public smartLogsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        public class scheduleRowChangeEvent : global::System.EventArgs {
+            
+            private scheduleRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            public scheduleRowChangeEvent(scheduleRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            public scheduleRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }
