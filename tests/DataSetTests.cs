@@ -33,6 +33,7 @@ namespace FENROVO.Tests {
 
         static void AssertFilled(DataSet ds) {
             Assert.Equal(102, ds.Tables.Count);
+            Assert.All(ds.Tables.Cast<DataTable>(), t => Assert.Equal(t.TableName + "DataTable", t.GetType().Name));
             DataSet.smartLogsDataTable smartLogs = Assert.IsType<DataSet.smartLogsDataTable>(ds.Tables["smartLogs"]);
             Assert.Equal(new[] { "sl1", "sl2" }, smartLogs.Select(r => (string)r["id"]));
             Assert.All(smartLogs, r => {
