@@ -25,6 +25,8 @@ namespace FENROVO.Tests {
                 smartLogs.Rows.Add(row);
             }
             ((DataSet.scheduleDataTable)ds.Tables["schedule"]).Rows.Add(true, false, When, "s1", "report", "08:00", 3, "Wed");
+            ds.op.Namespace = "urn:op";
+            ds.op.CaseSensitive = true;
             ds.op.Columns.Add("name", typeof(string));
             ds.op.Rows.Add("ann");
             ds.op.Rows.Add("bob");
@@ -45,6 +47,8 @@ namespace FENROVO.Tests {
             Assert.Equal(new object[] { true, false, When, "s1", "report", "08:00", 3, "Wed" }, s.ItemArray.Take(8));
             Assert.Equal(new[] { "ann", "bob" }, ds.op.Rows.Cast<DataRow>().Select(r => (string)r["name"]));
             Assert.Same(ds.Tables["op"], ds.op);
+            Assert.Equal("urn:op", ds.op.Namespace);
+            Assert.True(ds.op.CaseSensitive);
         }
 
         static T ThroughXmlSerializer<T>(object value) {
@@ -73,6 +77,11 @@ namespace FENROVO.Tests {
         [Fact]
         public void DataSetGoesThroughXmlSerializer() {
             AssertFilled(ThroughXmlSerializer<DataSet>(Filled()));
+        }
+
+        [Fact]
+        public void CopyHoldsItsOwnTablesTyped() {
+            AssertFilled((DataSet)Filled().Copy());
         }
 
         [Theory]

@@ -54,6 +54,8 @@ namespace FENROVO.Tests {
             Assert.Equal(5, row["dow"]);
             Assert.Equal("report", row["typ"]);
             Assert.Equal(14, table.Columns.Count);
+            DataSet.scheduleDataTable copy = (DataSet.scheduleDataTable)table.Copy();
+            Assert.Same(copy.Columns["dow"], copy.dowColumn);
         }
 
         [Fact]

@@ -10,6 +10,22 @@ namespace FENROVO {
         
         public delegate void scheduleRowChangeEventHandler(object sender, scheduleRowChangeEvent e);
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private static void InitTableFrom(global::System.Data.DataTable target, global::System.Data.DataTable table) {
+            if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                target.CaseSensitive = table.CaseSensitive;
+            }
+            if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                target.Locale = table.Locale;
+            }
+            if ((table.Namespace != table.DataSet.Namespace)) {
+                target.Namespace = table.Namespace;
+            }
+            target.Prefix = table.Prefix;
+            target.MinimumCapacity = table.MinimumCapacity;
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -858,6 +874,14 @@ namespace FENROVO {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public override global::System.Data.DataTable Clone() {
+                scheduleDataTable cln = ((scheduleDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columncbx = base.Columns["cbx"];
                 this.columnena = base.Columns["ena"];
@@ -1005,6 +1029,7 @@ namespace FENROVO {
             
             internal opDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1025,6 +1050,7 @@ namespace FENROVO {
             
             internal cbxListDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected cbxListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1045,6 +1071,7 @@ namespace FENROVO {
             
             internal sortDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected sortDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1065,6 +1092,7 @@ namespace FENROVO {
             
             internal leaveDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected leaveDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1085,6 +1113,7 @@ namespace FENROVO {
             
             internal shiftDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected shiftDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1105,6 +1134,7 @@ namespace FENROVO {
             
             internal importCertDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected importCertDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1125,6 +1155,7 @@ namespace FENROVO {
             
             internal importLeaveDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected importLeaveDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1145,6 +1176,7 @@ namespace FENROVO {
             
             internal opImportFileDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opImportFileDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1165,6 +1197,7 @@ namespace FENROVO {
             
             internal cbxDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected cbxDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1185,6 +1218,7 @@ namespace FENROVO {
             
             internal idsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected idsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1205,6 +1239,7 @@ namespace FENROVO {
             
             internal emailexternalDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected emailexternalDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1225,6 +1260,7 @@ namespace FENROVO {
             
             internal emaillistDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected emaillistDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1245,6 +1281,7 @@ namespace FENROVO {
             
             internal emaillistmembersDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected emaillistmembersDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1265,6 +1302,7 @@ namespace FENROVO {
             
             internal opEmailDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opEmailDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1285,6 +1323,7 @@ namespace FENROVO {
             
             internal alertDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected alertDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1305,6 +1344,7 @@ namespace FENROVO {
             
             internal alertemailDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected alertemailDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1325,6 +1365,7 @@ namespace FENROVO {
             
             internal nameListDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected nameListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1345,6 +1386,7 @@ namespace FENROVO {
             
             internal alertlogDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected alertlogDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1365,6 +1407,7 @@ namespace FENROVO {
             
             internal schReportDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected schReportDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1385,6 +1428,7 @@ namespace FENROVO {
             
             internal cbxNameDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected cbxNameDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1405,6 +1449,7 @@ namespace FENROVO {
             
             internal logAcTcDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected logAcTcDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1425,6 +1470,7 @@ namespace FENROVO {
             
             internal logLeaveDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected logLeaveDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1445,6 +1491,7 @@ namespace FENROVO {
             
             internal logCertDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected logCertDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1465,6 +1512,7 @@ namespace FENROVO {
             
             internal logTCDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected logTCDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1485,6 +1533,7 @@ namespace FENROVO {
             
             internal adminDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected adminDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1505,6 +1554,7 @@ namespace FENROVO {
             
             internal expcolsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected expcolsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1525,6 +1575,7 @@ namespace FENROVO {
             
             internal exportColOrderDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected exportColOrderDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1545,6 +1596,7 @@ namespace FENROVO {
             
             internal hoursDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected hoursDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1565,6 +1617,7 @@ namespace FENROVO {
             
             internal deptlistDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected deptlistDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1585,6 +1638,7 @@ namespace FENROVO {
             
             internal shiftlistDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected shiftlistDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1605,6 +1659,7 @@ namespace FENROVO {
             
             internal g1listDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected g1listDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1625,6 +1680,7 @@ namespace FENROVO {
             
             internal g2listDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected g2listDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1645,6 +1701,7 @@ namespace FENROVO {
             
             internal colListDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected colListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1665,6 +1722,7 @@ namespace FENROVO {
             
             internal opEditDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opEditDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1685,6 +1743,7 @@ namespace FENROVO {
             
             internal nameValListDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected nameValListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1705,6 +1764,7 @@ namespace FENROVO {
             
             internal opChangeHistDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opChangeHistDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1725,6 +1785,7 @@ namespace FENROVO {
             
             internal smartlogselectDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected smartlogselectDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1745,6 +1806,7 @@ namespace FENROVO {
             
             internal txESDDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected txESDDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1765,6 +1827,7 @@ namespace FENROVO {
             
             internal txAcTcDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected txAcTcDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1785,6 +1848,7 @@ namespace FENROVO {
             
             internal opIDUploadDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opIDUploadDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1805,6 +1869,7 @@ namespace FENROVO {
             
             internal opDownloadDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opDownloadDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1825,6 +1890,7 @@ namespace FENROVO {
             
             internal cbxDateTimeDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected cbxDateTimeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1845,6 +1911,7 @@ namespace FENROVO {
             
             internal dtSysLogDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected dtSysLogDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1865,6 +1932,7 @@ namespace FENROVO {
             
             internal ipSearchDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected ipSearchDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1885,6 +1953,7 @@ namespace FENROVO {
             
             internal macSearchDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected macSearchDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1905,6 +1974,7 @@ namespace FENROVO {
             
             internal esdStatusDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected esdStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1925,6 +1995,7 @@ namespace FENROVO {
             
             internal opStatusDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1945,6 +2016,7 @@ namespace FENROVO {
             
             internal unknownidDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected unknownidDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1965,6 +2037,7 @@ namespace FENROVO {
             
             internal smartlogMonitorDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected smartlogMonitorDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -1985,6 +2058,7 @@ namespace FENROVO {
             
             internal logOpPassFailPctDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected logOpPassFailPctDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2005,6 +2079,7 @@ namespace FENROVO {
             
             internal logPassFailOverallDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected logPassFailOverallDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2025,6 +2100,7 @@ namespace FENROVO {
             
             internal logSLPassFailPctDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected logSLPassFailPctDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2045,6 +2121,7 @@ namespace FENROVO {
             
             internal opDeleteDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opDeleteDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2065,6 +2142,7 @@ namespace FENROVO {
             
             internal attendanceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected attendanceDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2085,6 +2163,7 @@ namespace FENROVO {
             
             internal attendancepfDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected attendancepfDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2105,6 +2184,7 @@ namespace FENROVO {
             
             internal logOpComplianceDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected logOpComplianceDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2125,6 +2205,7 @@ namespace FENROVO {
             
             internal txIDsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected txIDsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2145,6 +2226,7 @@ namespace FENROVO {
             
             internal txtotalsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected txtotalsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2165,6 +2247,7 @@ namespace FENROVO {
             
             internal opChangeHistoryDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opChangeHistoryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2185,6 +2268,7 @@ namespace FENROVO {
             
             internal sysLogDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected sysLogDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2205,6 +2289,7 @@ namespace FENROVO {
             
             internal exportImportMonitorDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected exportImportMonitorDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2225,6 +2310,7 @@ namespace FENROVO {
             
             internal logESDDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected logESDDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2245,6 +2331,7 @@ namespace FENROVO {
             
             internal opID2sDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opID2sDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2265,6 +2352,7 @@ namespace FENROVO {
             
             internal selectDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected selectDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2285,6 +2373,7 @@ namespace FENROVO {
             
             internal opESDStatusDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opESDStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2305,6 +2394,7 @@ namespace FENROVO {
             
             internal createSQLDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected createSQLDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2325,6 +2415,7 @@ namespace FENROVO {
             
             internal prefvalDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected prefvalDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2345,6 +2436,7 @@ namespace FENROVO {
             
             internal cbxPrefValDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected cbxPrefValDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2365,6 +2457,7 @@ namespace FENROVO {
             
             internal t5RegDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected t5RegDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2385,6 +2478,7 @@ namespace FENROVO {
             
             internal t5AlertDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected t5AlertDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2405,6 +2499,7 @@ namespace FENROVO {
             
             internal t5SelDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected t5SelDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2425,6 +2520,7 @@ namespace FENROVO {
             
             internal expColOrderDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected expColOrderDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2445,6 +2541,7 @@ namespace FENROVO {
             
             internal dsnIDPWsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected dsnIDPWsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2465,6 +2562,7 @@ namespace FENROVO {
             
             internal exportImportStatusDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected exportImportStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2485,6 +2583,7 @@ namespace FENROVO {
             
             internal schProcDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected schProcDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2505,6 +2604,7 @@ namespace FENROVO {
             
             internal deptmgrDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected deptmgrDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2525,6 +2625,7 @@ namespace FENROVO {
             
             internal smartLogSettingsCompareDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected smartLogSettingsCompareDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2545,6 +2646,7 @@ namespace FENROVO {
             
             internal slIDsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected slIDsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2565,6 +2667,7 @@ namespace FENROVO {
             
             internal sysInfoDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected sysInfoDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2585,6 +2688,7 @@ namespace FENROVO {
             
             internal sysInfoProcDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected sysInfoProcDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2605,6 +2709,7 @@ namespace FENROVO {
             
             internal opIDsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opIDsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2625,6 +2730,7 @@ namespace FENROVO {
             
             internal cbxPrefCodeStatusDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected cbxPrefCodeStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2645,6 +2751,7 @@ namespace FENROVO {
             
             internal opImortDBDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opImortDBDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2665,6 +2772,7 @@ namespace FENROVO {
             
             internal userIDsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected userIDsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2685,6 +2793,7 @@ namespace FENROVO {
             
             internal tcImportDBDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected tcImportDBDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2705,6 +2814,7 @@ namespace FENROVO {
             
             internal cbxIdId2DataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected cbxIdId2DataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2725,6 +2835,7 @@ namespace FENROVO {
             
             internal NetAdminStatusDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected NetAdminStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2745,6 +2856,7 @@ namespace FENROVO {
             
             internal prochDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected prochDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2765,6 +2877,7 @@ namespace FENROVO {
             
             internal procDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected procDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2785,6 +2898,7 @@ namespace FENROVO {
             
             internal dbUpdateDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected dbUpdateDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2805,6 +2919,7 @@ namespace FENROVO {
             
             internal appRollbacksDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected appRollbacksDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2825,6 +2940,7 @@ namespace FENROVO {
             
             internal colvalDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected colvalDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2845,6 +2961,7 @@ namespace FENROVO {
             
             internal slsValsDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected slsValsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2865,6 +2982,7 @@ namespace FENROVO {
             
             internal opsChangeHistoryDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected opsChangeHistoryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2885,6 +3003,7 @@ namespace FENROVO {
             
             internal smartLogSelectDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected smartLogSelectDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2905,6 +3024,7 @@ namespace FENROVO {
             
             internal nameIDListDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected nameIDListDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2925,6 +3045,7 @@ namespace FENROVO {
             
             internal dtFactorySetupDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected dtFactorySetupDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2945,6 +3066,7 @@ namespace FENROVO {
             
             internal t5esdlogDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected t5esdlogDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2965,6 +3087,7 @@ namespace FENROVO {
             
             internal cbxDBUpdateDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected cbxDBUpdateDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
@@ -2985,6 +3108,7 @@ namespace FENROVO {
             
             internal winprocessesDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
+                global::FENROVO.DataSet.InitTableFrom(this, table);
             }
             
             protected winprocessesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
